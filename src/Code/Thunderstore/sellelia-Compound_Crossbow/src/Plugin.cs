@@ -5,6 +5,18 @@ using Stratum.Jobs;
 
 namespace Sellelia_Compound_Crossbow
 {
+    internal static class PluginInfo
+    {
+        public const string GUID = "sellelia.Compound_Crossbow";
+        public const string NAME = "Compound_Crossbow";
+        public const string VERSION = "1.0.0";
+    }
+
+    internal static class PluginSecrets
+    {
+        public const string STRATUM = "stratum";
+    }
+
     [BepInPlugin(PluginInfo.GUID, PluginInfo.NAME, PluginInfo.VERSION)]
     [BepInDependency("h3vr.otherloader", BepInDependency.DependencyFlags.HardDependency)]
     [BepInDependency(PluginSecrets.STRATUM, BepInDependency.DependencyFlags.HardDependency)]
@@ -12,6 +24,14 @@ namespace Sellelia_Compound_Crossbow
     {
         public override void OnSetup(IStageContext<Empty> ctx)
         {
+        }
+
+        public override IEnumerator OnRuntime(IStageContext<IEnumerator> ctx)
+        {
+            var pipeline = new AssetPipeline<IEnumerator>();
+            Stage_LoadItems(pipeline);
+            Stage_LoadLateItems(pipeline);
+            return pipeline.GetEnumerator();
         }
 
         internal void Stage_LoadItems(AssetPipeline<IEnumerator> pipeline)
