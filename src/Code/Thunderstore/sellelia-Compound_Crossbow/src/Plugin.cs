@@ -29,12 +29,12 @@ namespace Sellelia_Compound_Crossbow
         public override IEnumerator OnRuntime(IStageContext<IEnumerator> ctx)
         {
             var pipeline = new AssetPipeline<IEnumerator>();
-            Stage_LoadItems(pipeline);
-            Stage_LoadLateItems(pipeline);
+            LoadItems(pipeline);
+            LoadLateItems(pipeline);
             return pipeline.GetEnumerator();
         }
 
-        internal void Stage_LoadItems(AssetPipeline<IEnumerator> pipeline)
+        internal void LoadItems(AssetPipeline<IEnumerator> pipeline)
         {
             pipeline.AddAsset(
                 "h3vr.otherloader",
@@ -42,7 +42,7 @@ namespace Sellelia_Compound_Crossbow
                 "compound_crossbow");
         }
 
-        internal void Stage_LoadLateItems(AssetPipeline<IEnumerator> pipeline)
+        internal void LoadLateItems(AssetPipeline<IEnumerator> pipeline)
         {
             pipeline.AddAsset(
                 "h3vr.otherloader",
