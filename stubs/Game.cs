@@ -17,7 +17,10 @@ namespace BepInEx
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
     public class BepInDependency(string guid, BepInDependency.DependencyFlags flags) : Attribute
     {
-        public enum DependencyFlags { HardDependency }
+        public enum DependencyFlags
+        {
+            HardDependency
+        }
     }
 }
 
