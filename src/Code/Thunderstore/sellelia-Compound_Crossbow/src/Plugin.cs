@@ -12,14 +12,14 @@ namespace Sellelia_Compound_Crossbow
         public const string VERSION = "1.0.0";
     }
 
-    internal static class Dependencies
+    internal static class PluginSecrets
     {
         public const string STRATUM = "stratum";
     }
 
     [BepInPlugin(PluginInfo.GUID, PluginInfo.NAME, PluginInfo.VERSION)]
     [BepInDependency("h3vr.otherloader", BepInDependency.DependencyFlags.HardDependency)]
-    [BepInDependency(Dependencies.STRATUM, BepInDependency.DependencyFlags.HardDependency)]
+    [BepInDependency(PluginSecrets.STRATUM, BepInDependency.DependencyFlags.HardDependency)]
     public sealed class Plugin : StratumPlugin
     {
         public override void OnSetup(IStageContext<Empty> ctx)
